@@ -34,7 +34,7 @@ namespace WelvoNix
 
             var str = GetLine(rutaLauncher, 3);
 
-            return (str??"").ToString();
+            return str ?? "";
         }
 
         public string getResolucion()
@@ -48,37 +48,37 @@ namespace WelvoNix
         public string getMusica()
         {
             var str = GetLine(rutaConfig, 23);
-            return (str ?? "").ToString();
+            return str ?? "";
         }
 
         public string getSonido()
         {
             var str = GetLine(rutaConfig, 24);
-            return (str ?? "").ToString();
+            return str ?? "";
         }
 
         public string getVentana()
         {
             var str = GetLine(rutaConfig, 6);
-            return (str ?? "").ToString();
+            return str ?? "";
         }
 
         public string getAutoStart()
         {
             var str = GetLine(rutaLauncher, 1);
-            return (str ?? "").ToString();
+            return str ?? "";
         }
 
         public string getColorBit()
         {
             var str = GetLine(rutaConfig, 4);
-            return (str ?? "").ToString();
+            return str ?? "";
         }
 
         public string getIdioma()
         {
             var str = GetLine(rutaLauncher,2);
-            return (str ?? "").ToString();
+            return str ?? "";
         }
 
     }
